@@ -1,0 +1,12 @@
+using Demo.Properties;
+using System.Windows;
+
+namespace Demo
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Threading;
+
+namespace Demo
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            // Builds the XAML tree; dataGrid is null until this runs.
+            InitializeComponent();
+
+        }
+    }
+}
