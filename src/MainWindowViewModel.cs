@@ -49,4 +49,23 @@ namespace Demo
         /// </summary>
         public Car ECar { get; set; }
     }
+
+    public class Car
+    {
+        public Car(string make, string color, int year, bool isLuxury)
+        {
+            Make = make;
+            Color = color;
+            Year = year;
+            IsLuxury = isLuxury;
+        }
+
+        public string Make { get; private set; }
+
+        public string Color { get; private set; }
+
+        public int Year { get; private set; }
+
+        public bool IsLuxury { get; private set; }
+    }
 }
