@@ -33,7 +33,7 @@ namespace Demo
         {
             base.OnAttached();
 
-            AssociatedButton.MouseLeftButtonUp += AssociatedButtonMouseLeftButtonUp;
+            AssociatedButton.PreviewMouseLeftButtonUp += AssociatedButtonMouseLeftButtonUp;
             // ParentDG is read only here, so it must be set before attaching; a grid assigned
             // later gets no handler.
             ParentDG.RecordFilterChanged += ParentDGRecordFilterChanged;
@@ -41,10 +41,13 @@ namespace Demo
 
         void AssociatedButtonMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
+            ParentDG.ClearCustomizations(CustomizationType.RecordFilters);
+            AssociatedButton.IsEnabled = false;
         }
 
         void ParentDGRecordFilterChanged(object sender, RecordFilterChangedEventArgs e)
         {
+            AssociatedButton.IsEnabled = true;
         }
     }
 }

@@ -12,7 +12,8 @@ namespace Demo
         {
             // Builds the XAML tree; dataGrid is null until this runs.
             InitializeComponent();
-
+            dataGrid.DataSource = new MainWindowViewModel().EmployeeList;
+            new ButtonBehavior { ParentDG = dataGrid }.Attach(clearFiltersButton);
         }
     }
 }

@@ -2,6 +2,7 @@
 // that its rows really show, with only the members that this program calls.
 using Infragistics.Windows.DataPresenter.Events;
 using System;
+using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
@@ -13,6 +14,29 @@ namespace Infragistics.Windows.DataPresenter
     public class XamDataGrid : DataGrid
     {
         public event EventHandler<RecordFilterChangedEventArgs> RecordFilterChanged;
+
+        public IEnumerable DataSource
+        {
+            get { return ItemsSource; }
+            set { ItemsSource = value; }
+        }
+
+        public FieldSettings FieldSettings { get; set; }
+
+        public void ClearCustomizations(CustomizationType customizations)
+        {
+            Items.Filter = null;
+        }
+    }
+
+    public enum CustomizationType
+    {
+        RecordFilters
+    }
+
+    public class FieldSettings
+    {
+        public bool? AllowRecordFiltering { get; set; }
     }
 }
 
