@@ -13,7 +13,7 @@ namespace Demo
         /// Registered as a dependency property so the grid can be bound in XAML; it defaults to
         /// null.
         /// </summary>
-        public static readonly DependencyProperty ParentDGProperty = DependencyProperty.Register("ParentDG", typeof(XamDataGrid), typeof(ButtonBehavior), new FrameworkPropertyMetadata(null));
+        public static readonly DependencyProperty ParentDGProperty = DependencyProperty.Register("ParentDG", typeof(XamDataGrid), typeof(ButtonBehavior), new FrameworkPropertyMetadata(null, ParentDGChanged));
 
         Button AssociatedButton
         {
@@ -34,14 +34,52 @@ namespace Demo
             base.OnAttached();
 
             AssociatedButton.PreviewMouseLeftButtonUp += AssociatedButtonMouseLeftButtonUp;
-            // ParentDG is read only here, so it must be set before attaching; a grid assigned
-            // later gets no handler.
-            ParentDG.RecordFilterChanged += ParentDGRecordFilterChanged;
+            // A grid assigned later, or bound after attaching, gets its handler in ParentDGChanged.
+            if (ParentDG != null)
+            {
+                ParentDG.RecordFilterChanged += ParentDGRecordFilterChanged;
+            }
+        }
+
+        /// <summary>
+        /// Helper method to remove the event handlers that OnAttached added
+        /// </summary>
+        protected override void OnDetaching()
+        {
+            AssociatedButton.PreviewMouseLeftButtonUp -= AssociatedButtonMouseLeftButtonUp;
+            if (ParentDG != null)
+            {
+                ParentDG.RecordFilterChanged -= ParentDGRecordFilterChanged;
+            }
+
+            base.OnDetaching();
+        }
+
+        /// <summary>
+        /// Moves the filter handler from the old grid to the new one while the behavior is attached
+        /// </summary>
+        static void ParentDGChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var behavior = (ButtonBehavior)d;
+            if (behavior.AssociatedButton == null)
+            {
+                return;
+            }
+
+            if (e.OldValue != null)
+            {
+                ((XamDataGrid)e.OldValue).RecordFilterChanged -= behavior.ParentDGRecordFilterChanged;
+            }
+
+            if (e.NewValue != null)
+            {
+                ((XamDataGrid)e.NewValue).RecordFilterChanged += behavior.ParentDGRecordFilterChanged;
+            }
         }
 
         void AssociatedButtonMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            ParentDG.ClearCustomizations(CustomizationType.RecordFilters);
+            ParentDG?.ClearCustomizations(CustomizationType.RecordFilters);
             AssociatedButton.IsEnabled = false;
         }
 

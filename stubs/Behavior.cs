@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Interactivity's Behavior<T>, which no registry here serves: it holds
-// the object that it is attached to and calls OnAttached.
+// the object that it is attached to and calls OnAttached, and OnDetaching when detached.
 namespace System.Windows.Interactivity
 {
     public abstract class Behavior<T> : DependencyObject where T : DependencyObject
@@ -12,7 +12,17 @@ namespace System.Windows.Interactivity
             OnAttached();
         }
 
+        public void Detach()
+        {
+            OnDetaching();
+            AssociatedObject = null;
+        }
+
         protected virtual void OnAttached()
+        {
+        }
+
+        protected virtual void OnDetaching()
         {
         }
     }
