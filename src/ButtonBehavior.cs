@@ -33,7 +33,7 @@ namespace Demo
         {
             base.OnAttached();
 
-            AssociatedButton.PreviewMouseLeftButtonUp += AssociatedButtonMouseLeftButtonUp;
+            AssociatedButton.PreviewMouseLeftButtonUp += AssociatedButtonPreviewMouseLeftButtonUp;
             // A grid assigned later, or bound after attaching, gets its handler in ParentDGChanged.
             if (ParentDG != null)
             {
@@ -46,7 +46,7 @@ namespace Demo
         /// </summary>
         protected override void OnDetaching()
         {
-            AssociatedButton.PreviewMouseLeftButtonUp -= AssociatedButtonMouseLeftButtonUp;
+            AssociatedButton.PreviewMouseLeftButtonUp -= AssociatedButtonPreviewMouseLeftButtonUp;
             if (ParentDG != null)
             {
                 ParentDG.RecordFilterChanged -= ParentDGRecordFilterChanged;
@@ -77,7 +77,7 @@ namespace Demo
             }
         }
 
-        void AssociatedButtonMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        void AssociatedButtonPreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             ParentDG?.ClearCustomizations(CustomizationType.RecordFilters);
             AssociatedButton.IsEnabled = false;
